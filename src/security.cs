@@ -1,0 +1,654 @@
+namespace Jalberex {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="securitySoap", Namespace="http://www.jalberex.com/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ContractInfo))]
+    public class security : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private CredentialSoapHeader credentialSoapHeaderValueField;
+        
+        private System.Threading.SendOrPostCallback LogonOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LogoutOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetConnectedUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LogonCreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LogonSaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AclGetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AclGetFullUserListWithReadRightsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AclSaveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback AclHasAccessGrantedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LogonPrevDateGetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EclGetOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback EclSaveOperationCompleted;
+
+        private LogonCompletedEventHandler LogonCompletedEvent;
+        
+        private LogoutCompletedEventHandler LogoutCompletedEvent;
+        
+        private GetConnectedUserCompletedEventHandler GetConnectedUserCompletedEvent;
+        
+        private LogonCreateCompletedEventHandler LogonCreateCompletedEvent;
+        
+        private LogonSaveCompletedEventHandler LogonSaveCompletedEvent;
+        
+        private AclGetCompletedEventHandler AclGetCompletedEvent;
+        
+        private AclGetFullUserListWithReadRightsCompletedEventHandler AclGetFullUserListWithReadRightsCompletedEvent;
+        
+        private AclSaveCompletedEventHandler AclSaveCompletedEvent;
+        
+        private AclHasAccessGrantedCompletedEventHandler AclHasAccessGrantedCompletedEvent;
+        
+        private LogonPrevDateGetCompletedEventHandler LogonPrevDateGetCompletedEvent;
+        
+        private EclGetCompletedEventHandler EclGetCompletedEvent;
+        
+        private EclSaveCompletedEventHandler EclSaveCompletedEvent;
+        
+        public security() {
+            this.Url = "http://www.jalberex.com/ws/security.asmx";
+        }
+        
+        public CredentialSoapHeader CredentialSoapHeaderValue {
+            get {
+                return this.credentialSoapHeaderValueField;
+            }
+            set {
+                this.credentialSoapHeaderValueField = value;
+            }
+        }
+        
+        public event LogonCompletedEventHandler LogonCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.LogonCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.LogonCompletedEvent -= value;
+            }
+        }
+        
+        public event LogoutCompletedEventHandler LogoutCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.LogoutCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.LogoutCompletedEvent -= value;
+            }
+        }
+        
+        public event GetConnectedUserCompletedEventHandler GetConnectedUserCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.GetConnectedUserCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.GetConnectedUserCompletedEvent -= value;
+            }
+        }
+        
+        public event LogonCreateCompletedEventHandler LogonCreateCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.LogonCreateCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.LogonCreateCompletedEvent -= value;
+            }
+        }
+        
+        public event LogonSaveCompletedEventHandler LogonSaveCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.LogonSaveCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.LogonSaveCompletedEvent -= value;
+            }
+        }
+        
+        public event AclGetCompletedEventHandler AclGetCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.AclGetCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.AclGetCompletedEvent -= value;
+            }
+        }
+        
+        public event AclGetFullUserListWithReadRightsCompletedEventHandler AclGetFullUserListWithReadRightsCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.AclGetFullUserListWithReadRightsCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.AclGetFullUserListWithReadRightsCompletedEvent -= value;
+            }
+        }
+        
+        public event AclSaveCompletedEventHandler AclSaveCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.AclSaveCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.AclSaveCompletedEvent -= value;
+            }
+        }
+        
+        public event AclHasAccessGrantedCompletedEventHandler AclHasAccessGrantedCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.AclHasAccessGrantedCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.AclHasAccessGrantedCompletedEvent -= value;
+            }
+        }
+        
+        public event LogonPrevDateGetCompletedEventHandler LogonPrevDateGetCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.LogonPrevDateGetCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.LogonPrevDateGetCompletedEvent -= value;
+            }
+        }
+        
+        public event EclGetCompletedEventHandler EclGetCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.EclGetCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.EclGetCompletedEvent -= value;
+            }
+        }
+        
+        public event EclSaveCompletedEventHandler EclSaveCompleted {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.EclSaveCompletedEvent += value;
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.EclSaveCompletedEvent -= value;
+            }
+        }
+
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/Logon", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public LogonReturn Logon() {
+            object[] results = this.Invoke("Logon", new object[0]);
+            return ((LogonReturn)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginLogon(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Logon", new object[0], callback, asyncState);
+        }
+        
+        public LogonReturn EndLogon(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((LogonReturn)(results[0]));
+        }
+        
+        public void LogonAsync() {
+            this.LogonAsync(null);
+        }
+        
+        public void LogonAsync(object userState) {
+            if ((this.LogonOperationCompleted == null)) {
+                this.LogonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLogonOperationCompleted);
+            }
+            this.InvokeAsync("Logon", new object[0], this.LogonOperationCompleted, userState);
+        }
+        
+        private void OnLogonOperationCompleted(object arg) {
+            if ((this.LogonCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LogonCompletedEvent(this, new LogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/Logout", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        public void Logout() {
+            this.Invoke("Logout", new object[0]);
+        }
+        
+        public System.IAsyncResult BeginLogout(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("Logout", new object[0], callback, asyncState);
+        }
+        
+        public void EndLogout(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void LogoutAsync() {
+            this.LogoutAsync(null);
+        }
+        
+        public void LogoutAsync(object userState) {
+            if ((this.LogoutOperationCompleted == null)) {
+                this.LogoutOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLogoutOperationCompleted);
+            }
+            this.InvokeAsync("Logout", new object[0], this.LogoutOperationCompleted, userState);
+        }
+        
+        private void OnLogoutOperationCompleted(object arg) {
+            if ((this.LogoutCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LogoutCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/GetConnectedUser", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        public User GetConnectedUser() {
+            object[] results = this.Invoke("GetConnectedUser", new object[0]);
+            return ((User)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetConnectedUser(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetConnectedUser", new object[0], callback, asyncState);
+        }
+        
+        public User EndGetConnectedUser(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((User)(results[0]));
+        }
+        
+        public void GetConnectedUserAsync() {
+            this.GetConnectedUserAsync(null);
+        }
+        
+        public void GetConnectedUserAsync(object userState) {
+            if ((this.GetConnectedUserOperationCompleted == null)) {
+                this.GetConnectedUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetConnectedUserOperationCompleted);
+            }
+            this.InvokeAsync("GetConnectedUser", new object[0], this.GetConnectedUserOperationCompleted, userState);
+        }
+        
+        private void OnGetConnectedUserOperationCompleted(object arg) {
+            if ((this.GetConnectedUserCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetConnectedUserCompletedEvent(this, new GetConnectedUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/LogonCreate", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        public bool LogonCreate(string loginName, string password) {
+            object[] results = this.Invoke("LogonCreate", new object[] {
+                        loginName,
+                        password});
+            return ((bool)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginLogonCreate(string loginName, string password, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LogonCreate", new object[] {
+                        loginName,
+                        password}, callback, asyncState);
+        }
+        
+        public bool EndLogonCreate(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        public void LogonCreateAsync(string loginName, string password) {
+            this.LogonCreateAsync(loginName, password, null);
+        }
+        
+        public void LogonCreateAsync(string loginName, string password, object userState) {
+            if ((this.LogonCreateOperationCompleted == null)) {
+                this.LogonCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLogonCreateOperationCompleted);
+            }
+            this.InvokeAsync("LogonCreate", new object[] {
+                        loginName,
+                        password}, this.LogonCreateOperationCompleted, userState);
+        }
+        
+        private void OnLogonCreateOperationCompleted(object arg) {
+            if ((this.LogonCreateCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LogonCreateCompletedEvent(this, new LogonCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/LogonSave", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool LogonSave(string loginName, string password) {
+            object[] results = this.Invoke("LogonSave", new object[] {
+                        loginName,
+                        password});
+            return ((bool)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginLogonSave(string loginName, string password, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LogonSave", new object[] {
+                        loginName,
+                        password}, callback, asyncState);
+        }
+        
+        public bool EndLogonSave(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        public void LogonSaveAsync(string loginName, string password) {
+            this.LogonSaveAsync(loginName, password, null);
+        }
+        
+        public void LogonSaveAsync(string loginName, string password, object userState) {
+            if ((this.LogonSaveOperationCompleted == null)) {
+                this.LogonSaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLogonSaveOperationCompleted);
+            }
+            this.InvokeAsync("LogonSave", new object[] {
+                        loginName,
+                        password}, this.LogonSaveOperationCompleted, userState);
+        }
+        
+        private void OnLogonSaveOperationCompleted(object arg) {
+            if ((this.LogonSaveCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LogonSaveCompletedEvent(this, new LogonSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/AclGet", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Acl AclGet(string objectId) {
+            object[] results = this.Invoke("AclGet", new object[] {
+                        objectId});
+            return ((Acl)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginAclGet(string objectId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AclGet", new object[] {
+                        objectId}, callback, asyncState);
+        }
+        
+        public Acl EndAclGet(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Acl)(results[0]));
+        }
+        
+        public void AclGetAsync(string objectId) {
+            this.AclGetAsync(objectId, null);
+        }
+        
+        public void AclGetAsync(string objectId, object userState) {
+            if ((this.AclGetOperationCompleted == null)) {
+                this.AclGetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAclGetOperationCompleted);
+            }
+            this.InvokeAsync("AclGet", new object[] {
+                        objectId}, this.AclGetOperationCompleted, userState);
+        }
+        
+        private void OnAclGetOperationCompleted(object arg) {
+            if ((this.AclGetCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AclGetCompletedEvent(this, new AclGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/AclGetFullUserListWithReadRights", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public User[] AclGetFullUserListWithReadRights(string objectId) {
+            object[] results = this.Invoke("AclGetFullUserListWithReadRights", new object[] {
+                        objectId});
+            return ((User[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginAclGetFullUserListWithReadRights(string objectId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AclGetFullUserListWithReadRights", new object[] {
+                        objectId}, callback, asyncState);
+        }
+        
+        public User[] EndAclGetFullUserListWithReadRights(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((User[])(results[0]));
+        }
+        
+        public void AclGetFullUserListWithReadRightsAsync(string objectId) {
+            this.AclGetFullUserListWithReadRightsAsync(objectId, null);
+        }
+        
+        public void AclGetFullUserListWithReadRightsAsync(string objectId, object userState) {
+            if ((this.AclGetFullUserListWithReadRightsOperationCompleted == null)) {
+                this.AclGetFullUserListWithReadRightsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAclGetFullUserListWithReadRightsOperationCompleted);
+            }
+            this.InvokeAsync("AclGetFullUserListWithReadRights", new object[] {
+                        objectId}, this.AclGetFullUserListWithReadRightsOperationCompleted, userState);
+        }
+        
+        private void OnAclGetFullUserListWithReadRightsOperationCompleted(object arg) {
+            if ((this.AclGetFullUserListWithReadRightsCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AclGetFullUserListWithReadRightsCompletedEvent(this, new AclGetFullUserListWithReadRightsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/AclSave", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void AclSave(Acl acl, string objectTypeName) {
+            this.Invoke("AclSave", new object[] {
+                        acl,
+                        objectTypeName});
+        }
+        
+        public System.IAsyncResult BeginAclSave(Acl acl, string objectTypeName, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AclSave", new object[] {
+                        acl,
+                        objectTypeName}, callback, asyncState);
+        }
+        
+        public void EndAclSave(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void AclSaveAsync(Acl acl, string objectTypeName) {
+            this.AclSaveAsync(acl, objectTypeName, null);
+        }
+        
+        public void AclSaveAsync(Acl acl, string objectTypeName, object userState) {
+            if ((this.AclSaveOperationCompleted == null)) {
+                this.AclSaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAclSaveOperationCompleted);
+            }
+            this.InvokeAsync("AclSave", new object[] {
+                        acl,
+                        objectTypeName}, this.AclSaveOperationCompleted, userState);
+        }
+        
+        private void OnAclSaveOperationCompleted(object arg) {
+            if ((this.AclSaveCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AclSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/AclHasAccessGranted", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool AclHasAccessGranted(string objectId, AclAccessType accessRequested) {
+            object[] results = this.Invoke("AclHasAccessGranted", new object[] {
+                        objectId,
+                        accessRequested});
+            return ((bool)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginAclHasAccessGranted(string objectId, AclAccessType accessRequested, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AclHasAccessGranted", new object[] {
+                        objectId,
+                        accessRequested}, callback, asyncState);
+        }
+        
+        public bool EndAclHasAccessGranted(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        public void AclHasAccessGrantedAsync(string objectId, AclAccessType accessRequested) {
+            this.AclHasAccessGrantedAsync(objectId, accessRequested, null);
+        }
+        
+        public void AclHasAccessGrantedAsync(string objectId, AclAccessType accessRequested, object userState) {
+            if ((this.AclHasAccessGrantedOperationCompleted == null)) {
+                this.AclHasAccessGrantedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAclHasAccessGrantedOperationCompleted);
+            }
+            this.InvokeAsync("AclHasAccessGranted", new object[] {
+                        objectId,
+                        accessRequested}, this.AclHasAccessGrantedOperationCompleted, userState);
+        }
+        
+        private void OnAclHasAccessGrantedOperationCompleted(object arg) {
+            if ((this.AclHasAccessGrantedCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AclHasAccessGrantedCompletedEvent(this, new AclHasAccessGrantedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/LogonPrevDateGet", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        public System.Data.DataSet LogonPrevDateGet(string userId) {
+            object[] results = this.Invoke("LogonPrevDateGet", new object[] {
+                        userId});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginLogonPrevDateGet(string userId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("LogonPrevDateGet", new object[] {
+                        userId}, callback, asyncState);
+        }
+        
+        public System.Data.DataSet EndLogonPrevDateGet(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        public void LogonPrevDateGetAsync(string userId) {
+            this.LogonPrevDateGetAsync(userId, null);
+        }
+        
+        public void LogonPrevDateGetAsync(string userId, object userState) {
+            if ((this.LogonPrevDateGetOperationCompleted == null)) {
+                this.LogonPrevDateGetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLogonPrevDateGetOperationCompleted);
+            }
+            this.InvokeAsync("LogonPrevDateGet", new object[] {
+                        userId}, this.LogonPrevDateGetOperationCompleted, userState);
+        }
+        
+        private void OnLogonPrevDateGetOperationCompleted(object arg) {
+            if ((this.LogonPrevDateGetCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LogonPrevDateGetCompletedEvent(this, new LogonPrevDateGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/EclGet", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Ecl EclGet(string objectId, string actionCode) {
+            object[] results = this.Invoke("EclGet", new object[] {
+                        objectId,
+                        actionCode});
+            return ((Ecl)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginEclGet(string objectId, string actionCode, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("EclGet", new object[] {
+                        objectId,
+                        actionCode}, callback, asyncState);
+        }
+        
+        public Ecl EndEclGet(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((Ecl)(results[0]));
+        }
+        
+        public void EclGetAsync(string objectId, string actionCode) {
+            this.EclGetAsync(objectId, actionCode, null);
+        }
+        
+        public void EclGetAsync(string objectId, string actionCode, object userState) {
+            if ((this.EclGetOperationCompleted == null)) {
+                this.EclGetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEclGetOperationCompleted);
+            }
+            this.InvokeAsync("EclGet", new object[] {
+                        objectId,
+                        actionCode}, this.EclGetOperationCompleted, userState);
+        }
+        
+        private void OnEclGetOperationCompleted(object arg) {
+            if ((this.EclGetCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EclGetCompletedEvent(this, new EclGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/EclSave", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void EclSave(Ecl ecl) {
+            this.Invoke("EclSave", new object[] {
+                        ecl});
+        }
+        
+        public System.IAsyncResult BeginEclSave(Ecl ecl, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("EclSave", new object[] {
+                        ecl}, callback, asyncState);
+        }
+        
+        public void EndEclSave(System.IAsyncResult asyncResult) {
+            this.EndInvoke(asyncResult);
+        }
+        
+        public void EclSaveAsync(Ecl ecl) {
+            this.EclSaveAsync(ecl, null);
+        }
+        
+        public void EclSaveAsync(Ecl ecl, object userState) {
+            if ((this.EclSaveOperationCompleted == null)) {
+                this.EclSaveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEclSaveOperationCompleted);
+            }
+            this.InvokeAsync("EclSave", new object[] {
+                        ecl}, this.EclSaveOperationCompleted, userState);
+        }
+        
+        private void OnEclSaveOperationCompleted(object arg) {
+            if ((this.EclSaveCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EclSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+}
