@@ -589,4 +589,73 @@ public class ActionExecuteCompletedEventArgs : AsyncCompletedEventArgs {
 	}
 }
 
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalberex.com/")]
+[Serializable()]
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public enum ActionMode {
+	
+	Read,
+	
+	Edit,
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jalberex.com/")]
+[Serializable()]
+[DesignerCategory("code")]
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+[DebuggerStepThrough()]
+public class ExecutionActionGranted {
+	
+	public bool Granted {
+		get; 
+		set;
+	}
+}
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void ActionGetCompletedEventHandler(object sender, ActionGetCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void ActionNewCompletedEventHandler(object sender, ActionNewCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void ActionSaveCompletedEventHandler(object sender, ActionSaveCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void ActionDeleteCompletedEventHandler(object sender, AsyncCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void GetActionsListForDocumentCompletedEventHandler(object sender, GetActionsListForDocumentCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void GetActionsForFormCompletedEventHandler(object sender, GetActionsForFormCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void GetActionsForViewCompletedEventHandler(object sender, GetActionsForViewCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void ActionExecuteCompletedEventHandler(object sender, ActionExecuteCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+public delegate void ExecutionGrantedCompletedEventHandler(object sender, ExecutionGrantedCompletedEventArgs e);
+
+[GeneratedCode("wsdl", "2.0.50727.1432")]
+[DebuggerStepThrough()]
+[DesignerCategory("code")]
+public class ExecutionGrantedCompletedEventArgs : AsyncCompletedEventArgs {
+	private object[] results;
+	
+	internal ExecutionGrantedCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : 
+			base(exception, cancelled, userState) {
+		this.results = results;
+	}
+	
+	public ExecutionActionGranted Result {
+		get {
+			this.RaiseExceptionIfNecessary();
+			return ((ExecutionActionGranted)(this.results[0]));
+		}
+	}
+}
 }
