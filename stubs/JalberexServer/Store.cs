@@ -1,0 +1,87 @@
+// Stand-in for the Jalberex back end: the in-memory store that its services share.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Jalberex;
+
+namespace JalberexServer {
+
+	public class Store {
+
+		readonly Dictionary<Type, object> tables = new Dictionary<Type, object>();
+
+		public Dictionary<string, T> Of<T>() {
+			object table;
+			if (!tables.TryGetValue(typeof(T), out table))
+				tables[typeof(T)] = table = new Dictionary<string, T>();
+			return (Dictionary<string, T>)table;
+		}
+
+		// Saves an entity under its UniqueIdentifier, assigning a new one where it is empty.
+		public T Save<T>(T item) {
+			var property = typeof(T).GetProperty("UniqueIdentifier");
+			string id = (string)property.GetValue(item);
+			if (string.IsNullOrEmpty(id))
+				property.SetValue(item, id = Guid.NewGuid().ToString());
+			Of<T>()[id] = item;
+			return item;
+		}
+
+		public T Get<T>(string id) {
+			T item;
+			Of<T>().TryGetValue(id ?? "", out item);
+			return item;
+		}
+
+		// Like Get, for an entity that the call acts on and that must be there.
+		public T Find<T>(string id) {
+			T item = Get<T>(id);
+			if (item == null)
+				throw new ArgumentException("No " + typeof(T).Name + " has the identifier '" + id + "'");
+			return item;
+		}
+
+		public void Delete<T>(string id) {
+			Of<T>().Remove(id ?? "");
+		}
+
+		public IEnumerable<T> All<T>() {
+			return Of<T>().Values.ToList();
+		}
+
+		// A table of the objects' simple properties.
+		public static DataSet AsDataSet<T>(IEnumerable<T> items) {
+			var properties = typeof(T).GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string)).ToArray();
+			var table = new DataTable(typeof(T).Name);
+			foreach (var property in properties)
+				table.Columns.Add(property.Name, property.PropertyType.IsEnum ? typeof(string) : property.PropertyType);
+			foreach (T item in items)
+				table.Rows.Add(properties.Select(p => p.PropertyType.IsEnum ? p.GetValue(item).ToString() : p.GetValue(item)).ToArray());
+			var set = new DataSet();
+			set.Tables.Add(table);
+			return set;
+		}
+	}
+
+	public abstract class Service {
+
+		public Store Store { get; set; }
+
+		public CredentialSoapHeader Header { get; set; }
+
+		public abstract Type ProxyType { get; }
+
+		// The stored user whose Login is the header's Login.
+		protected User CurrentUser {
+			get { return Header == null ? null : Store.All<User>().FirstOrDefault(u => u.Login == Header.Login); }
+		}
+
+		// Whether the ECL of that object and action code lists the current user.
+		protected ExecutionActionGranted Granted(string actionCode, string objectId) {
+			Ecl ecl = Store.Get<Ecl>(objectId + "/" + actionCode);
+			User user = CurrentUser;
+			return new ExecutionActionGranted { Granted = ecl != null && user != null && ecl.UserIds != null && ecl.UserIds.Contains(user.UniqueIdentifier) };
+		}
+	}
+}
