@@ -1,6 +1,5 @@
 using System;
 namespace JalberexServer {
-	public class DirectoryService : Service { public override Type ProxyType { get { return typeof(Jalberex.directory); } } }
 	public class DocumentsService : Service { public override Type ProxyType { get { return typeof(Jalberex.documents); } } }
 	public class ActionsService : Service { public override Type ProxyType { get { return typeof(Jalberex.actions); } } }
 	public class ActionsExpertService : Service { public override Type ProxyType { get { return typeof(Jalberex.actions_expert); } } }

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Web.Services.Protocols;
@@ -36,6 +38,11 @@ namespace Jalberex.Tests {
 			security.Logon();
 			user = security.GetConnectedUser();
 			return Proxy<T>(user.Login);
+		}
+
+		// The values of a column of a data set's first table.
+		public static object[] Column(DataSet set, string name) {
+			return set.Tables[0].Rows.Cast<DataRow>().Select(r => r[name]).ToArray();
 		}
 	}
 }
