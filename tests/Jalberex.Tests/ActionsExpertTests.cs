@@ -65,10 +65,11 @@ namespace Jalberex.Tests {
 		public void GrantsAnExecutionToTheUsersItsEclLists() {
 			User user, other;
 			var granted = StandIn.LoggedProxy<actions_expert>(out user);
-			StandIn.Proxy<security>().EclSave(new Ecl { ObjectId = "plan", ActionCode = "STAMP", UserIds = new[] { user.UniqueIdentifier } });
+			string plan = Guid.NewGuid().ToString();
+			StandIn.Proxy<security>().EclSave(new Ecl { ObjectId = plan, ActionCode = "STAMP", UserIds = new[] { user.UniqueIdentifier } });
 
-			Assert.True(granted.ExecutionGranted("STAMP", "plan").Granted);
-			Assert.False(StandIn.LoggedProxy<actions_expert>(out other).ExecutionGranted("STAMP", "plan").Granted);
+			Assert.True(granted.ExecutionGranted("STAMP", plan).Granted);
+			Assert.False(StandIn.LoggedProxy<actions_expert>(out other).ExecutionGranted("STAMP", plan).Granted);
 		}
 
 		[Fact]

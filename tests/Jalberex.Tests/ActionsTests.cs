@@ -74,11 +74,12 @@ namespace Jalberex.Tests {
 			User user, other;
 			var granted = StandIn.LoggedProxy<actions>(out user);
 			var refused = StandIn.LoggedProxy<actions>(out other);
-			StandIn.Proxy<security>().EclSave(new Ecl { ObjectId = "doc", ActionCode = "SIGN", UserIds = new[] { user.UniqueIdentifier } });
+			string objectId = Guid.NewGuid().ToString();
+			StandIn.Proxy<security>().EclSave(new Ecl { ObjectId = objectId, ActionCode = "SIGN", UserIds = new[] { user.UniqueIdentifier } });
 
-			Assert.True(granted.ActionGranted("SIGN", "doc").Granted);
-			Assert.False(granted.ActionGranted("PRINT", "doc").Granted);
-			Assert.False(refused.ActionGranted("SIGN", "doc").Granted);
+			Assert.True(granted.ActionGranted("SIGN", objectId).Granted);
+			Assert.False(granted.ActionGranted("PRINT", objectId).Granted);
+			Assert.False(refused.ActionGranted("SIGN", objectId).Granted);
 		}
 
 		[Fact]

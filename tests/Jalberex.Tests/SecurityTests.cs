@@ -64,10 +64,11 @@ namespace Jalberex.Tests {
 		[Fact]
 		public void KeepsAnEclPerObjectAndAction() {
 			var security = StandIn.Proxy<security>();
-			security.EclSave(new Ecl { ObjectId = "doc", ActionCode = "SIGN", UserIds = new[] { "u1", "u2" } });
+			string objectId = Guid.NewGuid().ToString();
+			security.EclSave(new Ecl { ObjectId = objectId, ActionCode = "SIGN", UserIds = new[] { "u1", "u2" } });
 
-			Assert.Equal(new[] { "u1", "u2" }, security.EclGet("doc", "SIGN").UserIds);
-			Assert.Null(security.EclGet("doc", "PRINT"));
+			Assert.Equal(new[] { "u1", "u2" }, security.EclGet(objectId, "SIGN").UserIds);
+			Assert.Null(security.EclGet(objectId, "PRINT"));
 		}
 
 		[Fact]
