@@ -36,9 +36,7 @@ namespace JalberexServer {
 				table.Rows.Add(from, to, InPeriod(Tasks(calendarId), t => t.StartDate, t => t.EndDate, from, true, end, true).Count(), InPeriod(Events(calendarId), e => e.StartDate, e => e.EndDate, from, true, end, true).Count());
 				from = to;
 			}
-			var set = new DataSet();
-			set.Tables.Add(table);
-			return set;
+			return Store.AsDataSet(table);
 		}
 
 		public void CalendarDelete(string calendarId) {

@@ -15,14 +15,6 @@ namespace JalberexServer {
 
 		public override Type ProxyType { get { return typeof(directory); } }
 
-		static bool Matches(string filter, string value) {
-			return string.IsNullOrEmpty(filter) || filter == value;
-		}
-
-		static bool Contains(string value, string text) {
-			return (value ?? "").IndexOf(text ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
-		}
-
 		IEnumerable<Workspace> Workspaces(User user, string category, bool inRecycleBin) {
 			return Store.All<Workspace>().Where(w => recycleBin.Contains(w.UniqueIdentifier) == inRecycleBin && Matches(category, w.Category)
 				&& (user == null || userWorkspaces.Contains(Tuple.Create(user.UniqueIdentifier, w.UniqueIdentifier))));
@@ -50,9 +42,7 @@ namespace JalberexServer {
 			table.Columns.Add("Category", typeof(string));
 			foreach (string category in Store.All<Workspace>().Select(w => w.Category).Where(c => c != null).Distinct())
 				table.Rows.Add(category);
-			var set = new DataSet();
-			set.Tables.Add(table);
-			return set;
+			return Store.AsDataSet(table);
 		}
 
 		public void TrashWorkspace(string workspaceId) => recycleBin.Add(Store.Find<Workspace>(workspaceId).UniqueIdentifier);
@@ -135,9 +125,7 @@ namespace JalberexServer {
 			object[] file;
 			if (files.TryGetValue(directoryId, out file))
 				table.Rows.Add(file[0], file[1], iconOnly ? null : file[2]);
-			var set = new DataSet();
-			set.Tables.Add(table);
-			return set;
+			return Store.AsDataSet(table);
 		}
 
 		public void UserAddToWorkspace(string userId, string workspaceId) => userWorkspaces.Add(Tuple.Create(userId, workspaceId));

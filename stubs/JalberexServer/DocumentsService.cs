@@ -12,10 +12,6 @@ namespace JalberexServer {
 
 		public override Type ProxyType { get { return typeof(documents); } }
 
-		static bool Matches(string filter, string value) {
-			return string.IsNullOrEmpty(filter) || filter == value;
-		}
-
 		static string Key(string workspaceId, string objectTypeUniqueIdentifier, string fieldCode) {
 			return workspaceId + "/" + objectTypeUniqueIdentifier + "/" + fieldCode;
 		}

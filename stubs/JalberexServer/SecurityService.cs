@@ -81,9 +81,7 @@ namespace JalberexServer {
 			table.Columns.Add("Date", typeof(DateTime));
 			foreach (DateTime date in dates ?? new List<DateTime>())
 				table.Rows.Add(date);
-			var set = new DataSet();
-			set.Tables.Add(table);
-			return set;
+			return Store.AsDataSet(table);
 		}
 
 		public Ecl EclGet(string objectId, string actionCode) {

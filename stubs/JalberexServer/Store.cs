@@ -58,6 +58,10 @@ namespace JalberexServer {
 				table.Columns.Add(property.Name, property.PropertyType.IsEnum ? typeof(string) : property.PropertyType);
 			foreach (T item in items)
 				table.Rows.Add(properties.Select(p => p.PropertyType.IsEnum ? p.GetValue(item).ToString() : p.GetValue(item)).ToArray());
+			return AsDataSet(table);
+		}
+
+		public static DataSet AsDataSet(DataTable table) {
 			var set = new DataSet();
 			set.Tables.Add(table);
 			return set;
@@ -71,6 +75,15 @@ namespace JalberexServer {
 		public CredentialSoapHeader Header { get; set; }
 
 		public abstract Type ProxyType { get; }
+
+		// An empty filter lets every value through.
+		protected static bool Matches(string filter, string value) {
+			return string.IsNullOrEmpty(filter) || filter == value;
+		}
+
+		protected static bool Contains(string value, string text) {
+			return (value ?? "").IndexOf(text ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
+		}
 
 		// The stored user whose Login is the header's Login.
 		protected User CurrentUser {

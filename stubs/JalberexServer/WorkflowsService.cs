@@ -135,7 +135,7 @@ namespace JalberexServer {
 		public Task[] TaskGetListForCurrentUser() => Store.All<Task>().Where(t => CurrentUser != null && t.UserId == CurrentUser.UniqueIdentifier).ToArray();
 
 		public DataSet TaskSearchAsDataset(string textSearched, bool keepID, DateTime cutOffDate, bool cutOffDateSpecified) {
-			return Tasks(Store.All<Task>().Where(t => (t.Code ?? "").IndexOf(textSearched ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (!cutOffDateSpecified || t.Date <= cutOffDate)), keepID);
+			return Tasks(Store.All<Task>().Where(t => Contains(t.Code, textSearched) && (!cutOffDateSpecified || t.Date <= cutOffDate)), keepID);
 		}
 
 		public DataSet TaskGetListAsDataSet(TaskView view, bool keepID, DateTime cutOffDate, bool cutOffDateSpecified) {
