@@ -17,10 +17,7 @@ namespace JalberexServer {
 		}
 
 		public AttributeDefinition AttributeDefinitionSave(AttributeDefinition attributeDefinition) {
-			if (string.IsNullOrEmpty(attributeDefinition.UniqueIdentifier))
-				attributeDefinition.UniqueIdentifier = Guid.NewGuid().ToString();
-			Store.Of<AttributeDefinition>()[Key(attributeDefinition.WorkspaceId, attributeDefinition.ObjectTypeUniqueIdentifier, attributeDefinition.FieldCode)] = attributeDefinition;
-			return attributeDefinition;
+			return Store.Save(attributeDefinition, Key(attributeDefinition.WorkspaceId, attributeDefinition.ObjectTypeUniqueIdentifier, attributeDefinition.FieldCode));
 		}
 
 		public void AttributeDefinitionDelete(string workspaceId, string objectTypeUniqueIdentifier, string fieldCode) => Store.Delete<AttributeDefinition>(Key(workspaceId, objectTypeUniqueIdentifier, fieldCode));

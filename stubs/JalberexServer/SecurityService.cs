@@ -85,11 +85,11 @@ namespace JalberexServer {
 		}
 
 		public Ecl EclGet(string objectId, string actionCode) {
-			return Store.Get<Ecl>(objectId + "/" + actionCode);
+			return Store.Get<Ecl>(EclKey(objectId, actionCode));
 		}
 
 		public void EclSave(Ecl ecl) {
-			Store.Of<Ecl>()[ecl.ObjectId + "/" + ecl.ActionCode] = ecl;
+			Store.Of<Ecl>()[EclKey(ecl.ObjectId, ecl.ActionCode)] = ecl;
 		}
 	}
 }

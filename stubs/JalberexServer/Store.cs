@@ -18,13 +18,13 @@ namespace JalberexServer {
 			return (Dictionary<string, T>)table;
 		}
 
-		// Saves an entity under its UniqueIdentifier, assigning a new one where it is empty.
-		public T Save<T>(T item) {
+		// Saves an entity under the key, else its UniqueIdentifier, assigning a new one where it is empty.
+		public T Save<T>(T item, string key = null) {
 			var property = typeof(T).GetProperty("UniqueIdentifier");
 			string id = (string)property.GetValue(item);
 			if (string.IsNullOrEmpty(id))
 				property.SetValue(item, id = Guid.NewGuid().ToString());
-			Of<T>()[id] = item;
+			Of<T>()[key ?? id] = item;
 			return item;
 		}
 
@@ -90,9 +90,14 @@ namespace JalberexServer {
 			get { return Header == null ? null : Store.All<User>().FirstOrDefault(u => u.Login == Header.Login); }
 		}
 
+		// An ECL is kept per object and action code.
+		protected static string EclKey(string objectId, string actionCode) {
+			return objectId + "/" + actionCode;
+		}
+
 		// Whether the ECL of that object and action code lists the current user.
 		protected ExecutionActionGranted Granted(string actionCode, string objectId) {
-			Ecl ecl = Store.Get<Ecl>(objectId + "/" + actionCode);
+			Ecl ecl = Store.Get<Ecl>(EclKey(objectId, actionCode));
 			User user = CurrentUser;
 			return new ExecutionActionGranted { Granted = ecl != null && user != null && ecl.UserIds != null && ecl.UserIds.Contains(user.UniqueIdentifier) };
 		}
