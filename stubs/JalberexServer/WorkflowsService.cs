@@ -16,8 +16,12 @@ namespace JalberexServer {
 
 		public override Type ProxyType { get { return typeof(workflows); } }
 
+		// The root element may stand in no namespace or in the type's own.
 		static T Read<T>(string xmlString) {
-			return (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(xmlString));
+			XmlReader reader = XmlReader.Create(new StringReader(xmlString));
+			reader.MoveToContent();
+			string rootNamespace = reader.NamespaceURI == "" ? "" : typeof(T).GetCustomAttribute<XmlTypeAttribute>().Namespace;
+			return (T)new XmlSerializer(typeof(T), new XmlRootAttribute(typeof(T).Name) { Namespace = rootNamespace }).Deserialize(reader);
 		}
 
 		// The tasks' simple properties, with their identifiers only where they are to be kept.

@@ -63,9 +63,11 @@ namespace Jalberex.Tests {
 			string code = Guid.NewGuid().ToString();
 			WorkflowTemplate saved = workflows.WorkflowTemplateSave(new WorkflowTemplate { Code = code });
 			WorkflowTemplate imported = workflows.WorkflowTemplateImport(Xml(new WorkflowTemplate { Code = "Imported" + code }));
+			WorkflowTemplate written = workflows.WorkflowTemplateImport("<WorkflowTemplate xmlns='http://www.jalberex.com/'><Code>Written" + code + "</Code></WorkflowTemplate>");
 
 			Assert.Equal(code, workflows.WorkflowTemplateGet(saved.UniqueIdentifier).Code);
 			Assert.Equal(imported.UniqueIdentifier, workflows.WorkflowTemplateGetByName("Imported" + code).UniqueIdentifier);
+			Assert.Equal(written.UniqueIdentifier, workflows.WorkflowTemplateGetByName("Written" + code).UniqueIdentifier);
 			Assert.Subset(workflows.WorkflowTemplateGetList().Select(t => t.Code).ToHashSet(), new[] { code, "Imported" + code }.ToHashSet());
 			Assert.Contains(code, StandIn.Column(workflows.WorkflowTemplateGetListAsDataSet(), "Code"));
 
