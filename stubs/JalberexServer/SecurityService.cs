@@ -69,8 +69,7 @@ namespace JalberexServer {
 		// Granted to the users the ACL lists, for its access type and those below it.
 		public bool AclHasAccessGranted(string objectId, AclAccessType accessRequested) {
 			Acl acl = Store.Get<Acl>(objectId);
-			User user = CurrentUser;
-			return acl != null && user != null && acl.UserIds != null && acl.UserIds.Contains(user.UniqueIdentifier) && accessRequested <= acl.AccessType;
+			return acl != null && ListsCurrentUser(acl.UserIds) && accessRequested <= acl.AccessType;
 		}
 
 		public DataSet LogonPrevDateGet(string userId) {

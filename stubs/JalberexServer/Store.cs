@@ -95,11 +95,16 @@ namespace JalberexServer {
 			return objectId + "/" + actionCode;
 		}
 
+		// Whether the current user is among the user ids of an ACL or ECL.
+		protected bool ListsCurrentUser(string[] userIds) {
+			User user = CurrentUser;
+			return user != null && userIds != null && userIds.Contains(user.UniqueIdentifier);
+		}
+
 		// Whether the ECL of that object and action code lists the current user.
 		protected ExecutionActionGranted Granted(string actionCode, string objectId) {
 			Ecl ecl = Store.Get<Ecl>(EclKey(objectId, actionCode));
-			User user = CurrentUser;
-			return new ExecutionActionGranted { Granted = ecl != null && user != null && ecl.UserIds != null && ecl.UserIds.Contains(user.UniqueIdentifier) };
+			return new ExecutionActionGranted { Granted = ecl != null && ListsCurrentUser(ecl.UserIds) };
 		}
 	}
 }

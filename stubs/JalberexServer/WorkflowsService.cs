@@ -136,7 +136,10 @@ namespace JalberexServer {
 
 		public DataSet TaskGetListForCurrentUserAsDataset() => Store.AsDataSet(TaskGetListForCurrentUser());
 
-		public Task[] TaskGetListForCurrentUser() => Store.All<Task>().Where(t => CurrentUser != null && t.UserId == CurrentUser.UniqueIdentifier).ToArray();
+		public Task[] TaskGetListForCurrentUser() {
+			User user = CurrentUser;
+			return Store.All<Task>().Where(t => user != null && t.UserId == user.UniqueIdentifier).ToArray();
+		}
 
 		public DataSet TaskSearchAsDataset(string textSearched, bool keepID, DateTime cutOffDate, bool cutOffDateSpecified) {
 			return Tasks(Store.All<Task>().Where(t => Contains(t.Code, textSearched) && (!cutOffDateSpecified || t.Date <= cutOffDate)), keepID);
