@@ -38,7 +38,7 @@ namespace Jalberex {
 		private SendOrPostCallback ExecutionGrantedOperationCompleted;
 		
 		public actions_expert() {
-			this.Url = "http://www.jalberex.com/ws/actions_expert.asmx";
+			this.Url = "https://www.jalberex.com/ws/actions_expert.asmx";
 		}
 		
 		public CredentialSoapHeader CredentialSoapHeaderValue {

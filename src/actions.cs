@@ -44,7 +44,7 @@ namespace Jalberex {
         private System.Threading.SendOrPostCallback DocumentReviseOperationCompleted;
 
         public actions() {
-            this.Url = "http://www.jalberex.example/ws/actions.asmx";
+            this.Url = "https://www.jalberex.example/ws/actions.asmx";
         }
         
         /// <remarks/>

@@ -46,7 +46,7 @@ namespace Jalberex
 
         /// <remarks/>
         public diary() {
-            this.Url = "http://www.jalberex.com/ws/diary.asmx";
+            this.Url = "https://www.jalberex.com/ws/diary.asmx";
         }
         
         /// <remarks/>

@@ -101,7 +101,7 @@ namespace Jalberex {
         private System.Threading.SendOrPostCallback RestoreWorkspaceOperationCompleted;
 
         public directory() {
-            this.Url = "http://www.jalberex.com/ws/directory.asmx";
+            this.Url = "https://www.jalberex.com/ws/directory.asmx";
         }
 
         public CredentialSoapHeader CredentialSoapHeaderValue {

@@ -117,7 +117,7 @@ namespace Jalberex {
         private System.Threading.SendOrPostCallback DocumentFileIsInDocumentOperationCompleted;
         
         public documents() {
-            this.Url = "http://www.jalberex.com/ws/documents.asmx";
+            this.Url = "https://www.jalberex.com/ws/documents.asmx";
         }
         
         public CredentialSoapHeader CredentialSoapHeaderValue {

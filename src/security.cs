@@ -59,7 +59,7 @@ namespace Jalberex {
         private EclSaveCompletedEventHandler EclSaveCompletedEvent;
         
         public security() {
-            this.Url = "http://www.jalberex.com/ws/security.asmx";
+            this.Url = "https://www.jalberex.com/ws/security.asmx";
         }
         
         public CredentialSoapHeader CredentialSoapHeaderValue {

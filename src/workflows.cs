@@ -107,7 +107,7 @@ namespace Jalberex {
         
         /// <remarks/>
         public workflows() {
-            this.Url = "http://www.jalberex.com/ws/workflows.asmx";
+            this.Url = "https://www.jalberex.com/ws/workflows.asmx";
         }
         
         /// <remarks/>

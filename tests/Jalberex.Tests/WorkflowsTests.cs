@@ -174,5 +174,12 @@ namespace Jalberex.Tests {
 
 			Assert.Equal("Async", workflows.EndWorkflowTemplateGet(workflows.BeginWorkflowTemplateGet(saved.Result.UniqueIdentifier, null, null)).Code);
 		}
+
+		// A proxy left at its default endpoint sends the credential header over HTTPS, as every service's does.
+		[Fact]
+		public void SendsTheCredentialsOverHttpsByDefault() {
+			foreach (var proxy in new System.Web.Services.Protocols.SoapHttpClientProtocol[] { new workflows(), new actions_expert(), new actions(), new diary(), new directory(), new documents(), new security() })
+				Assert.Equal(Uri.UriSchemeHttps, new Uri(proxy.Url).Scheme);
+		}
 	}
 }
