@@ -34,30 +34,6 @@ namespace Jalberex {
         
         private System.Threading.SendOrPostCallback EclSaveOperationCompleted;
 
-        private LogonCompletedEventHandler LogonCompletedEvent;
-        
-        private LogoutCompletedEventHandler LogoutCompletedEvent;
-        
-        private GetConnectedUserCompletedEventHandler GetConnectedUserCompletedEvent;
-        
-        private LogonCreateCompletedEventHandler LogonCreateCompletedEvent;
-        
-        private LogonSaveCompletedEventHandler LogonSaveCompletedEvent;
-        
-        private AclGetCompletedEventHandler AclGetCompletedEvent;
-        
-        private AclGetFullUserListWithReadRightsCompletedEventHandler AclGetFullUserListWithReadRightsCompletedEvent;
-        
-        private AclSaveCompletedEventHandler AclSaveCompletedEvent;
-        
-        private AclHasAccessGrantedCompletedEventHandler AclHasAccessGrantedCompletedEvent;
-        
-        private LogonPrevDateGetCompletedEventHandler LogonPrevDateGetCompletedEvent;
-        
-        private EclGetCompletedEventHandler EclGetCompletedEvent;
-        
-        private EclSaveCompletedEventHandler EclSaveCompletedEvent;
-        
         public security() {
             this.Url = "https://www.jalberex.com/ws/security.asmx";
         }
@@ -71,137 +47,29 @@ namespace Jalberex {
             }
         }
         
-        public event LogonCompletedEventHandler LogonCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.LogonCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.LogonCompletedEvent -= value;
-            }
-        }
+        public event LogonCompletedEventHandler LogonCompleted;
         
-        public event LogoutCompletedEventHandler LogoutCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.LogoutCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.LogoutCompletedEvent -= value;
-            }
-        }
+        public event LogoutCompletedEventHandler LogoutCompleted;
         
-        public event GetConnectedUserCompletedEventHandler GetConnectedUserCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.GetConnectedUserCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.GetConnectedUserCompletedEvent -= value;
-            }
-        }
+        public event GetConnectedUserCompletedEventHandler GetConnectedUserCompleted;
         
-        public event LogonCreateCompletedEventHandler LogonCreateCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.LogonCreateCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.LogonCreateCompletedEvent -= value;
-            }
-        }
+        public event LogonCreateCompletedEventHandler LogonCreateCompleted;
         
-        public event LogonSaveCompletedEventHandler LogonSaveCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.LogonSaveCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.LogonSaveCompletedEvent -= value;
-            }
-        }
+        public event LogonSaveCompletedEventHandler LogonSaveCompleted;
         
-        public event AclGetCompletedEventHandler AclGetCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.AclGetCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.AclGetCompletedEvent -= value;
-            }
-        }
+        public event AclGetCompletedEventHandler AclGetCompleted;
         
-        public event AclGetFullUserListWithReadRightsCompletedEventHandler AclGetFullUserListWithReadRightsCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.AclGetFullUserListWithReadRightsCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.AclGetFullUserListWithReadRightsCompletedEvent -= value;
-            }
-        }
+        public event AclGetFullUserListWithReadRightsCompletedEventHandler AclGetFullUserListWithReadRightsCompleted;
         
-        public event AclSaveCompletedEventHandler AclSaveCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.AclSaveCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.AclSaveCompletedEvent -= value;
-            }
-        }
+        public event AclSaveCompletedEventHandler AclSaveCompleted;
         
-        public event AclHasAccessGrantedCompletedEventHandler AclHasAccessGrantedCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.AclHasAccessGrantedCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.AclHasAccessGrantedCompletedEvent -= value;
-            }
-        }
+        public event AclHasAccessGrantedCompletedEventHandler AclHasAccessGrantedCompleted;
         
-        public event LogonPrevDateGetCompletedEventHandler LogonPrevDateGetCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.LogonPrevDateGetCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.LogonPrevDateGetCompletedEvent -= value;
-            }
-        }
+        public event LogonPrevDateGetCompletedEventHandler LogonPrevDateGetCompleted;
         
-        public event EclGetCompletedEventHandler EclGetCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.EclGetCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.EclGetCompletedEvent -= value;
-            }
-        }
+        public event EclGetCompletedEventHandler EclGetCompleted;
         
-        public event EclSaveCompletedEventHandler EclSaveCompleted {
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add {
-                this.EclSaveCompletedEvent += value;
-            }
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove {
-                this.EclSaveCompletedEvent -= value;
-            }
-        }
+        public event EclSaveCompletedEventHandler EclSaveCompleted;
 
         [System.Web.Services.Protocols.SoapHeaderAttribute("CredentialSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.jalberex.com/Logon", RequestNamespace="http://www.jalberex.com/", ResponseNamespace="http://www.jalberex.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -231,9 +99,9 @@ namespace Jalberex {
         }
         
         private void OnLogonOperationCompleted(object arg) {
-            if ((this.LogonCompletedEvent != null)) {
+            if ((this.LogonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LogonCompletedEvent(this, new LogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogonCompleted(this, new LogonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,9 +131,9 @@ namespace Jalberex {
         }
         
         private void OnLogoutOperationCompleted(object arg) {
-            if ((this.LogoutCompletedEvent != null)) {
+            if ((this.LogoutCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LogoutCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +165,9 @@ namespace Jalberex {
         }
         
         private void OnGetConnectedUserOperationCompleted(object arg) {
-            if ((this.GetConnectedUserCompletedEvent != null)) {
+            if ((this.GetConnectedUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetConnectedUserCompletedEvent(this, new GetConnectedUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetConnectedUserCompleted(this, new GetConnectedUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +205,9 @@ namespace Jalberex {
         }
         
         private void OnLogonCreateOperationCompleted(object arg) {
-            if ((this.LogonCreateCompletedEvent != null)) {
+            if ((this.LogonCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LogonCreateCompletedEvent(this, new LogonCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogonCreateCompleted(this, new LogonCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +245,9 @@ namespace Jalberex {
         }
         
         private void OnLogonSaveOperationCompleted(object arg) {
-            if ((this.LogonSaveCompletedEvent != null)) {
+            if ((this.LogonSaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LogonSaveCompletedEvent(this, new LogonSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogonSaveCompleted(this, new LogonSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +282,9 @@ namespace Jalberex {
         }
         
         private void OnAclGetOperationCompleted(object arg) {
-            if ((this.AclGetCompletedEvent != null)) {
+            if ((this.AclGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AclGetCompletedEvent(this, new AclGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AclGetCompleted(this, new AclGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +319,9 @@ namespace Jalberex {
         }
         
         private void OnAclGetFullUserListWithReadRightsOperationCompleted(object arg) {
-            if ((this.AclGetFullUserListWithReadRightsCompletedEvent != null)) {
+            if ((this.AclGetFullUserListWithReadRightsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AclGetFullUserListWithReadRightsCompletedEvent(this, new AclGetFullUserListWithReadRightsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AclGetFullUserListWithReadRightsCompleted(this, new AclGetFullUserListWithReadRightsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,9 +357,9 @@ namespace Jalberex {
         }
         
         private void OnAclSaveOperationCompleted(object arg) {
-            if ((this.AclSaveCompletedEvent != null)) {
+            if ((this.AclSaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AclSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AclSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +397,9 @@ namespace Jalberex {
         }
         
         private void OnAclHasAccessGrantedOperationCompleted(object arg) {
-            if ((this.AclHasAccessGrantedCompletedEvent != null)) {
+            if ((this.AclHasAccessGrantedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AclHasAccessGrantedCompletedEvent(this, new AclHasAccessGrantedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AclHasAccessGrantedCompleted(this, new AclHasAccessGrantedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,9 +434,9 @@ namespace Jalberex {
         }
         
         private void OnLogonPrevDateGetOperationCompleted(object arg) {
-            if ((this.LogonPrevDateGetCompletedEvent != null)) {
+            if ((this.LogonPrevDateGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LogonPrevDateGetCompletedEvent(this, new LogonPrevDateGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogonPrevDateGetCompleted(this, new LogonPrevDateGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -606,9 +474,9 @@ namespace Jalberex {
         }
         
         private void OnEclGetOperationCompleted(object arg) {
-            if ((this.EclGetCompletedEvent != null)) {
+            if ((this.EclGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EclGetCompletedEvent(this, new EclGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EclGetCompleted(this, new EclGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -641,9 +509,9 @@ namespace Jalberex {
         }
         
         private void OnEclSaveOperationCompleted(object arg) {
-            if ((this.EclSaveCompletedEvent != null)) {
+            if ((this.EclSaveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EclSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EclSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
